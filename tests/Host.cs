@@ -3,7 +3,12 @@ using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.Graphics;
 using Android.Runtime;
+using BubbleBuster.Droid.Entities;
+using BubbleBuster.Droid.Views;
 using BubbleBuster.Droid.Activities;
 using Xunit;
 
@@ -50,6 +55,44 @@ namespace Tests {
 			if (score != null) intent.PutExtra ("HighScore", score.Value);
 			ActivityHost.Current.StartActivity (intent);
 		}
+
+		/// <summary>Pumps the host until <paramref name="done"/> holds on the screen print, or 3 s pass; returns the print.</summary>
+		protected static string WaitFor (Func<string, bool> done)
+		{
+			var end = DateTime.UtcNow.AddSeconds (3);
+			string screen;
+			while (!done (screen = Launcher.Program.Screen ()) && DateTime.UtcNow < end) ActivityHost.Pump (20);
+			return screen;
+		}
+
+		/// <summary>Taps Play on Home and waits for the game's first frame.</summary>
+		protected static RenderView StartGame ()
+		{
+			Launch ();
+			Run ("tap Play");
+			WaitFor (s => s.Contains ("Score: "));
+			return (RenderView) ActivityHost.Current.ContentView;
+		}
+
+		/// <summary>Lays out the board, a letter a bubble by colour (B C G M Y R), '.' for empty, with the render thread paused meanwhile.</summary>
+		protected static void SetBoard (RenderView view, params string [] rows)
+		{
+			var colors = new Dictionary<char, Color> { ['B'] = Color.Blue, ['C'] = Color.Cyan, ['G'] = Color.Green, ['M'] = Color.Magenta, ['Y'] = Color.Yellow, ['R'] = Color.Red };
+			var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+			var board = (Bubble [,]) typeof (RenderView).GetField ("_board", flags).GetValue (view);
+			var size = (int) typeof (RenderView).GetField ("_bubbleSize", flags).GetValue (view);
+			view.Pause ();
+			for (var r = 0; r < rows.Length; r++)
+				for (var c = 0; c < 15; c++)
+					board [r, c] = rows [r] [c] == '.' ? null : new Bubble (size, size, c * size + size / 2, r * size + size / 2 + size, colors [rows [r] [c]].ToArgb (), r, c, false);
+			view.Resume ();
+		}
+
+		/// <summary>Touches the centre of the cell at <paramref name="row"/>, <paramref name="column"/> of a 10-pixel board.</summary>
+		protected static void Touch (int row, int column) => Run ($"touch {column * 10 + 5} {row * 10 + 15}");
+
+		/// <summary>Waits for the game's frame to show <paramref name="rows"/>, and returns the screen print.</summary>
+		protected static string WaitForBoard (params string [] rows) => WaitFor (s => s.Contains (string.Concat (rows.Select (r => "    " + r + "\n"))));
 
 		protected static string Line (string screen, string name) => screen.Split ('\n').Select (l => l.Trim ()).FirstOrDefault (l => l.StartsWith (name + " "));
 	}
