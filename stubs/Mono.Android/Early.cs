@@ -24,6 +24,7 @@ namespace Android.Locations {
 }
 namespace Android.Runtime {
 	public class JavaSet<T> : HashSet<T> {
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => items == null ? IntPtr.Zero : JNIEnv.NewObject ("java/util/HashSet", System.Linq.Enumerable.ToArray (items));
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 			=> JNIEnv.ValueOf (handle) is IEnumerable<T> items ? new JavaSet<T> (items) : new JavaSet<T> ();
 		JavaSet (IEnumerable<T> items) : base (items) { }

@@ -1807,6 +1807,11 @@ namespace Android.Gms.Cast {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.cast']/interface[@name='RemoteMediaPlayer.MediaChannelResult']"
+		[global::Android.Runtime.Register ("com/google/android/gms/cast/RemoteMediaPlayer$MediaChannelResult", "", "Android.Gms.Cast.RemoteMediaPlayer/IMediaChannelResultInvoker")]
+		public interface IMediaChannelResult : global::Android.Gms.Common.Apis.IResult, global::Android.Runtime.IJavaObject {
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.cast']/interface[@name='RemoteMediaPlayer.MediaChannelResult']"
 		[global::Android.Runtime.Register ("com/google/android/gms/cast/RemoteMediaPlayer$MediaChannelResult", DoNotGenerateAcw=true)]
 		internal class IMediaChannelResultInvoker : global::Java.Lang.Object, global::Android.Gms.Cast.RemoteMediaPlayer.IMediaChannelResult, global::Android.Gms.Common.Apis.IResult {
 			/// <summary>

@@ -12,6 +12,6 @@ namespace Android.Gms.Location
 	public interface ILocationListener : IJavaObject, IDisposable
 	{
 		[Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler:Android.Gms.Location.ILocationListenerInvoker, GooglePlayServicesLib")]
-		void OnLocationChanged (Location p0);
+		void OnLocationChanged (global::Android.Locations.Location p0);
 	}
 }

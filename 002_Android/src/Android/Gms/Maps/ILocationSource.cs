@@ -28,6 +28,6 @@ namespace Android.Gms.Maps
 	public interface ILocationSourceOnLocationChangedListener : IJavaObject, IDisposable
 	{
 		[Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler:Android.Gms.Maps.ILocationSourceOnLocationChangedListenerInvoker, GooglePlayServicesLib")]
-		void OnLocationChanged (Location p0);
+		void OnLocationChanged (global::Android.Locations.Location p0);
 	}	
 }

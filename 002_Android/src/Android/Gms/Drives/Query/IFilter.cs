@@ -4,6 +4,12 @@ using System;
 using Android.Runtime;
 
 namespace Android.Gms.Drives.Query {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.drive.query']/interface[@name='Filter']"
+	[Register ("com/google/android/gms/drive/query/Filter", "", "Android.Gms.Drives.Query.IFilterInvoker")]
+	public interface IFilter : IJavaObject {
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.drive.query']/interface[@name='Filter']"
 	[global::Android.Runtime.Register ("com/google/android/gms/drive/query/Filter", DoNotGenerateAcw=true)]
 	internal class IFilterInvoker : global::Java.Lang.Object, IFilter {

@@ -160,6 +160,7 @@ namespace Android.Gms.Games.MultiPlayer.TurnBased
 		void UnregisterMatchUpdateListener (GoogleApiClient p0);		
 	}
 
+#if TURNBASED_RESULT_COPIES // built from their own files, with their Invokers
 	/// <summary>
 	/// Each result interface extends IResult and names its own Invoker, which the runtime uses to
 	/// wrap the Java result object when it reaches managed code.
@@ -177,6 +178,7 @@ namespace Android.Gms.Games.MultiPlayer.TurnBased
 		}
 	}
 
+#endif
 	/// <summary>
 	/// Same shape as the initiate result but with its own Java nested type and Invoker, so the two
 	/// interfaces are not interchangeable in C#.
@@ -190,6 +192,7 @@ namespace Android.Gms.Games.MultiPlayer.TurnBased
 		}
 	}
 
+#if TURNBASED_RESULT_COPIES // built from their own files, with their Invokers
 	/// <summary>
 	/// Unlike the other match results, this one exposes only a string from getMatchId, not a match
 	/// object.
@@ -240,4 +243,5 @@ namespace Android.Gms.Games.MultiPlayer.TurnBased
 			get;
 		}
 	}
+#endif
 }

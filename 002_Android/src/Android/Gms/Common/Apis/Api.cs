@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Gms.Common.Apis {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.common.api']/class[@name='Api']"
+	[global::Android.Runtime.Register ("com/google/android/gms/common/api/Api", DoNotGenerateAcw=true)]
+	public sealed class Api : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/google/android/gms/common/api/Api", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Api); }
+		}
+
+		internal Api (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}

@@ -1,0 +1,29 @@
+/*
+ * Wraps the Java response that the turn-based matches-loaded callbacks hand over. The files only pass it through and get it back, so no member is bound.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Gms.Games.MultiPlayer.TurnBased {
+	[Register ("com/google/android/gms/games/multiplayer/turnbased/LoadMatchesResponse", DoNotGenerateAcw=true)]
+	public sealed class LoadMatchesResponse : Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/google/android/gms/games/multiplayer/turnbased/LoadMatchesResponse", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (LoadMatchesResponse); }
+		}
+
+		internal LoadMatchesResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

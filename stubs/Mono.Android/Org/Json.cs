@@ -1,0 +1,10 @@
+// Stand-in for Mono.Android's Org.Json (JSONObject): no Java VM here.
+using System;
+using Android.Runtime;
+
+namespace Org.Json {
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object {
+		public JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
