@@ -6,6 +6,8 @@ namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public class Uri : Java.Lang.Object {
 		public Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		/// <summary>A Uri object that holds the text it was parsed from.</summary>
+		public static Uri Parse (string uriString) => new Uri (JNIEnv.NewObject ("android/net/Uri", uriString), JniHandleOwnership.TransferLocalRef);
 	}
 }
 namespace Android.Database {

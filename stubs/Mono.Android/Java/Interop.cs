@@ -5,6 +5,10 @@ using Android.Runtime;
 namespace Java.Interop {
 	public static class JavaObjectExtensions {
 		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
-			=> instance == null ? null : Java.Lang.Object.GetObject<TResult> (instance.Handle, JniHandleOwnership.DoNotTransfer);
+		{
+			if (instance == null) return null;
+			JNIEnv.Narrow (instance.Handle, typeof (TResult));
+			return Java.Lang.Object.GetObject<TResult> (instance.Handle, JniHandleOwnership.DoNotTransfer);
+		}
 	}
 }

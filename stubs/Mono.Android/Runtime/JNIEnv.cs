@@ -57,6 +57,15 @@ namespace Android.Runtime {
 
 		internal static IntPtr NewObject (Type type) => NewObject (JavaName (type));
 
+		/// <summary>
+		/// JavaCast: an object the stand-in made for a declared return type (such as a Result) stands
+		/// for the service's own object, which is of the class cast to; it takes that class.
+		/// </summary>
+		internal static void Narrow (IntPtr handle, Type type)
+		{
+			lock (gate) if (objects.TryGetValue (handle, out var o) && (PeerOf (handle) == null || PeerOf (handle).GetType () == typeof (Java.Lang.Object))) o.Class = JavaName (type);
+		}
+
 		/// <summary>The Java class of a managed type: the name in the [Register] of it or its nearest base.</summary>
 		internal static string JavaName (Type type)
 		{
@@ -134,6 +143,7 @@ namespace Android.Runtime {
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
 
+		public static IntPtr AllocObject (IntPtr jclass) => NewObject (ClassName (jclass));
 		public static IntPtr GetObjectClass (IntPtr jobject) => jobject == IntPtr.Zero ? IntPtr.Zero : FindClass (ClassOf (jobject));
 
 		public static string GetClassNameFromInstance (IntPtr jobject) => ClassOf (jobject)?.Replace ('/', '.');
@@ -360,6 +370,8 @@ namespace Android.Runtime {
 
 		internal static Type ResolveType (string assemblyQualifiedName)
 		{
+			// A nested type is written Outer/Inner in a connector.
+			assemblyQualifiedName = assemblyQualifiedName.Replace ('/', '+');
 			var name = assemblyQualifiedName.Split (',') [0].Trim ();
 			return Type.GetType (assemblyQualifiedName, false)
 				?? AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name, false)).FirstOrDefault (t => t != null);

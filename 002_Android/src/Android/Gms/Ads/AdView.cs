@@ -1,6 +1,6 @@
 /*
  * Wraps the Java banner view. It is a ViewGroup, so a layout can hold it; the unit id and size
- * are Java properties, and LoadAd hands the request to Java. Method IDs are cached on first use.
+ * are Java properties, the ad listener is handed to Java, and LoadAd hands the request to Java. Method IDs are cached on first use.
  */
 using System;
 using Android.Runtime;
@@ -42,6 +42,16 @@ namespace Android.Gms.Ads {
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		}
+
+		static IntPtr id_setAdListener_Lcom_google_android_gms_ads_AdListener_;
+		public global::Android.Gms.Ads.AdListener AdListener {
+			[Register ("setAdListener", "(Lcom/google/android/gms/ads/AdListener;)V", "")]
+			set {
+				if (id_setAdListener_Lcom_google_android_gms_ads_AdListener_ == IntPtr.Zero)
+					id_setAdListener_Lcom_google_android_gms_ads_AdListener_ = JNIEnv.GetMethodID (class_ref, "setAdListener", "(Lcom/google/android/gms/ads/AdListener;)V");
+				JNIEnv.CallVoidMethod  (Handle, id_setAdListener_Lcom_google_android_gms_ads_AdListener_, new JValue (value));
+			}
 		}
 
 		static IntPtr id_getAdSize;

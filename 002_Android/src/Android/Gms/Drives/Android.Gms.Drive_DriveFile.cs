@@ -7,6 +7,7 @@ namespace Android.Gms.Drives {
 	public partial interface IDriveFileDownloadProgressListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.drive']/interface[@name='DriveFile.DownloadProgressListener']/method[@name='onProgress' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='long']]"
+		[Register ("onProgress", "(JJ)V", "GetOnProgress_JJHandler:Android.Gms.Drives.IDriveFileDownloadProgressListenerInvoker, GooglePlayServicesLib")]
 		void OnProgress (long p0, long p1);
 
 	}

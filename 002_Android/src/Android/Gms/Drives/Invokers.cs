@@ -500,4 +500,64 @@ namespace Android.Gms.Drives {
 			return JNIEnv.ToLocalJniHandle (((IResult) __this).Status);
 		}
 	}
+
+	/// <summary>
+	/// Wraps a Java drive-id result, what fetchDriveId's pending result gives; the nested Java
+	/// interface is named with '$'.
+	/// </summary>
+	[Register ("com/google/android/gms/drive/DriveApi$DriveIdResult", DoNotGenerateAcw=true)]
+	internal class IDriveApiDriveIdResultInvoker : global::Java.Lang.Object, IDriveApiDriveIdResult, IResult {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/drive/DriveApi$DriveIdResult");
+		IntPtr class_ref;
+		IntPtr id_getDriveId;
+		IntPtr id_getStatus;
+
+		public IDriveApiDriveIdResultInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (IDriveApiDriveIdResultInvoker); }
+		}
+
+		public DriveId DriveId {
+			get {
+				if (id_getDriveId == IntPtr.Zero)
+					id_getDriveId = JNIEnv.GetMethodID (class_ref, "getDriveId", "()Lcom/google/android/gms/drive/DriveId;");
+				return global::Java.Lang.Object.GetObject<DriveId>(JNIEnv.CallObjectMethod  (Handle, id_getDriveId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public Statuses Status {
+			get {
+				if (id_getStatus == IntPtr.Zero)
+					id_getStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()Lcom/google/android/gms/common/api/Status;");
+				return global::Java.Lang.Object.GetObject<Statuses>(JNIEnv.CallObjectMethod  (Handle, id_getStatus), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.drive.DriveApi.DriveIdResult"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+	}
 }
