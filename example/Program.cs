@@ -103,7 +103,8 @@ namespace Example {
 			Show ("Games");
 			JNIEnv.Deliver (new PrintingMatchListener ().Handle, "onTurnBasedMatchRemoved", "(Ljava/lang/String;)V", "match-1");
 
-			// Location: a location listener.
+			// Location: a geofence's request id and a location listener.
+			_ = JavaObject<Java.Lang.Object> ("com/google/android/gms/location/Geofence").JavaCast<IGeofence> ().RequestId;
 			var locationListener = new PrintingLocationListener ();
 			Show ("Location");
 			JNIEnv.Deliver (locationListener.Handle, "onLocationChanged", "(Landroid/location/Location;)V", JavaObject<Android.Locations.Location> ("android/location/Location"));

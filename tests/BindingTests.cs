@@ -144,8 +144,11 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void LocationListenerGetsTheLocation ()
+		public void LocationGeofenceAndListenerGetTheLocation ()
 		{
+			var fence = JavaObject<Java.Lang.Object> ("com/google/android/gms/location/Geofence").JavaCast<IGeofence> ();
+			_ = fence.RequestId;
+			Assert.Equal (fence.Handle, Last ("getRequestId").Target);
 			var listener = new Locations ();
 			var location = JavaObject<Android.Locations.Location> ("android/location/Location");
 			JNIEnv.Deliver (listener.Handle, "onLocationChanged", "(Landroid/location/Location;)V", location);
