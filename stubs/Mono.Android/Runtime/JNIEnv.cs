@@ -63,7 +63,10 @@ namespace Android.Runtime {
 		/// </summary>
 		internal static void Narrow (IntPtr handle, Type type)
 		{
-			lock (gate) if (objects.TryGetValue (handle, out var o) && (PeerOf (handle) == null || PeerOf (handle).GetType () == typeof (Java.Lang.Object))) o.Class = JavaName (type);
+			lock (gate) {
+				peers.TryGetValue (handle, out var peer);
+				if (objects.TryGetValue (handle, out var o) && (peer == null || peer.GetType () == typeof (Java.Lang.Object))) o.Class = JavaName (type);
+			}
 		}
 
 		/// <summary>The Java class of a managed type: the name in the [Register] of it or its nearest base.</summary>
