@@ -31,7 +31,7 @@ namespace BubbleBuster.Droid.Activities
             PowerManager pm = PowerManager.FromContext(this);
             try
             {
-                // A failure here only leaves _wakeLock null; it is never acquired in this class.
+                // A failure here only leaves _wakeLock null; it is then never acquired in this class.
                 _wakeLock = pm.NewWakeLock(WakeLockFlags.Full, "Game");
             }
             catch (Exception ex)
@@ -46,12 +46,14 @@ namespace BubbleBuster.Droid.Activities
             // After Finish sets _gameOver the render thread is already stopped by EndGame, so
             // joining it again is skipped.
             if (!_gameOver) _renderView.Pause();
+            if (_wakeLock != null && _wakeLock.IsHeld) _wakeLock.Release();
         }
 
         protected override void OnResume()
         {
             base.OnResume();
             _renderView?.Resume();
+            if (_wakeLock != null && !_wakeLock.IsHeld) _wakeLock.Acquire();
         }
     
         public override void Finish()

@@ -26,6 +26,10 @@ namespace Android.OS {
 		public sealed class WakeLock : Java.Lang.Object {
 			internal WakeLock (string tag) { Tag = tag; }
 			public string Tag { get; }
+			/// <summary>No device here: the lock only records whether it is held.</summary>
+			public bool IsHeld { get; private set; }
+			public void Acquire () => IsHeld = true;
+			public void Release () => IsHeld = false;
 		}
 	}
 }
