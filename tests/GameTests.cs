@@ -29,6 +29,7 @@ namespace Tests {
 			SetBoard (view, "BBGMYRCGMYRCGYY", "BMYRCGMYRCGMYRC", "GMYRCGMYRCGMYRC");
 			Touch (0, 5);
 			WaitForBoard ("BBGMYRCGMYRCGYY");
+			Run ("touch 5 5");
 			Touch (0, 1);
 			WaitForBoard ("bbGMYRCGMYRCGYY", "bMYRCGMYRCGMYRC");
 			Touch (0, 14);

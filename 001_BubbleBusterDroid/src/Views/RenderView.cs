@@ -87,39 +87,42 @@ namespace BubbleBuster.Droid.Views
         {
             var column = (int)(e.GetX() / _bubbleSize);
             // Subtracting one cell undoes the score-strip offset; a touch in that strip gives a
-            // row of 0 after truncation toward zero.
-            var row = (int)((e.GetY() - _bubbleSize) / _bubbleSize);
+            // negative row after rounding down.
+            var row = (int)System.Math.Floor((e.GetY() - _bubbleSize) / _bubbleSize);
 
             // Negative indices are not rejected here but GetBubble returns null for them.
             if (column >= _maxColumns || row >= _rows) return false;
 
-            var selectedBubble = GetBubble(row, column);
-
-            if (selectedBubble == null) return false;
-
-            _touchCount++;
-            
-            // A second tap inside the selected group clears it; a tap elsewhere replaces the
-            // selection and counts as the first tap again.
-            if (_touchCount == 2)
+            lock (_bubblesToDelete)
             {
-                if (CheckForDeselect(selectedBubble))
+                var selectedBubble = GetBubble(row, column);
+
+                if (selectedBubble == null) return false;
+
+                _touchCount++;
+                
+                // A second tap inside the selected group clears it; a tap elsewhere replaces the
+                // selection and counts as the first tap again.
+                if (_touchCount == 2)
                 {
-                    // Deletion is only flagged here and carried out on the render thread after the
-                    // next frame.
-                    _deleteBubbles = true;
-                    _touchCount = 0;
-                }
-                else
-                {
-                    Deselect();
-                    // The replacement colour is passed along but never applied; bubbles are only
-                    // marked Selected.
-                    FloodFill(selectedBubble, selectedBubble.Color, Color.White.ToArgb());
-                    _touchCount = 1;
-                }
-            } else FloodFill(selectedBubble, selectedBubble.Color, Color.White.ToArgb());
-            return false;
+                    if (CheckForDeselect(selectedBubble))
+                    {
+                        // Deletion is only flagged here and carried out on the render thread after the
+                        // next frame.
+                        _deleteBubbles = true;
+                        _touchCount = 0;
+                    }
+                    else
+                    {
+                        Deselect();
+                        // The replacement colour is passed along but never applied; bubbles are only
+                        // marked Selected.
+                        FloodFill(selectedBubble, selectedBubble.Color, Color.White.ToArgb());
+                        _touchCount = 1;
+                    }
+                } else FloodFill(selectedBubble, selectedBubble.Color, Color.White.ToArgb());
+                return false;
+            }
         }
 
         public void Run()
@@ -154,11 +157,14 @@ namespace BubbleBuster.Droid.Views
 
                     if (_deleteBubbles)
                     {
-                        DeleteBubbles();
-                        // The flag is cleared after deletion so a tap during this frame is not
-                        // lost before ShuffleDown.
-                        _deleteBubbles = false;
-                        ShuffleDown();
+                        lock (_bubblesToDelete)
+                        {
+                            DeleteBubbles();
+                            // The flag is cleared after deletion so a tap during this frame is not
+                            // lost before ShuffleDown.
+                            _deleteBubbles = false;
+                            ShuffleDown();
+                        }
                         try
                         {
                             //chance right bubble is the same as the one on other side
@@ -168,6 +174,7 @@ namespace BubbleBuster.Droid.Views
                                 // 1000-point bonus before ending.
                                 if (CheckForBonus()) Score += 1000;
                                 EndGame();
+                                return;
                             }
                         }
                         catch (System.Exception) { }
@@ -218,11 +225,12 @@ namespace BubbleBuster.Droid.Views
 
         void EndGame()
         {
-            // EndGame runs on the render thread itself, so after Finish the Join below waits on
-            // its own thread.
+            // EndGame runs on the render thread itself, so after Finish it returns there rather
+            // than Join on its own thread.
             _running = false;
             var activity = _context as Android.App.Activity;
             activity?.Finish();
+            if (Thread.CurrentThread().Equals(_renderThread)) return;
             
             while (true)
             {
@@ -254,6 +262,11 @@ namespace BubbleBuster.Droid.Views
                 Color color = Color.Cyan;
                 return color.ToArgb();
             }
+            if (number % 90 == 0)
+            {
+                Color color = Color.Yellow;
+                return color.ToArgb();
+            }
             if (number % 15 == 0)
             {
                 Color color = Color.Green;
@@ -262,11 +275,6 @@ namespace BubbleBuster.Droid.Views
             if (number % 21 == 0)
             {
                 Color color = Color.Magenta;
-                return color.ToArgb();
-            }
-            if (number % 90 == 0)
-            {
-                Color color = Color.Yellow;
                 return color.ToArgb();
             }
             if (number % 25 == 0)
