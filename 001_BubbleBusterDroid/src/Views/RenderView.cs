@@ -254,28 +254,23 @@ namespace BubbleBuster.Droid.Views
             var number = _random.Next(0, 1000);
             if (number % 12 == 0)
             {
-                Color color = Color.Blue;
-                return color.ToArgb();
+                return Color.Blue.ToArgb();
             }
             if (number % 13 == 0)
             {
-                Color color = Color.Cyan;
-                return color.ToArgb();
+                return Color.Cyan.ToArgb();
             }
             if (number % 90 == 0)
             {
-                Color color = Color.Yellow;
-                return color.ToArgb();
+                return Color.Yellow.ToArgb();
             }
             if (number % 15 == 0)
             {
-                Color color = Color.Green;
-                return color.ToArgb();
+                return Color.Green.ToArgb();
             }
             if (number % 21 == 0)
             {
-                Color color = Color.Magenta;
-                return color.ToArgb();
+                return Color.Magenta.ToArgb();
             }
             if (number % 25 == 0)
             {
@@ -421,37 +416,33 @@ namespace BubbleBuster.Droid.Views
             // which stops the recursion from revisiting cells.
             if (bubble.Column > 0 && left != null && left.Color == previousColor && !left.Selected)
             {
-                var leftColor = left.Color;
                 // The tapped bubble itself is only selected if a matching neighbour selects it
                 // back, so a lone bubble forms no group.
                 SelectBubble(left);
                 _bubblesToDelete.Add(left);
-                FloodFill(left, leftColor, replacementColor);
+                FloodFill(left, left.Color, replacementColor);
             }
 
             // The literal 14 is the last column index for 15 columns.
             if (bubble.Column < 14 && right != null && right.Color == previousColor && !right.Selected)
             {
-                var rightColor = right.Color;
                 SelectBubble(right);
                 _bubblesToDelete.Add(right);
-                FloodFill(right, rightColor, replacementColor);
+                FloodFill(right, right.Color, replacementColor);
             }
 
             if (bubble.Row > 0 && up != null && up.Color == previousColor && !up.Selected)
             {
-                var upColor = up.Color;
                 SelectBubble(up);
                 _bubblesToDelete.Add(up);
-                FloodFill(up, upColor, replacementColor);
+                FloodFill(up, up.Color, replacementColor);
             }
 
             if (bubble.Row < _rows - 1 && down != null && down.Color == previousColor && !down.Selected)
             {
-                var downColor = down.Color;
                 SelectBubble(down);
                 _bubblesToDelete.Add(down);
-                FloodFill(down, downColor, replacementColor);
+                FloodFill(down, down.Color, replacementColor);
             }
         }
         
