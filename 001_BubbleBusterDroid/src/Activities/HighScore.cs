@@ -37,8 +37,8 @@ namespace BubbleBuster.Droid.Activities
                 if (score > highScore) pref.Edit().PutInt("Score", score).Commit();
             }
 
-            var quit = FindViewById<Button>(Resource.Id.MainMenu);
-            quit.Click += (sender, args) =>
+            var mainMenu = FindViewById<Button>(Resource.Id.MainMenu);
+            mainMenu.Click += (sender, args) =>
             {
                 // Starts a new Home on top of the stack rather than returning to an existing one.
                 var homePage = new Intent(this, typeof (Home));
