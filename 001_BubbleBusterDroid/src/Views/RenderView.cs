@@ -168,7 +168,7 @@ namespace BubbleBuster.Droid.Views
                         try
                         {
                             //chance right bubble is the same as the one on other side
-                            if (CheckForBonus() || !CheckForVictory(_rows - 1, 0, GetBubble(_rows - 1, 0).Color))
+                            if (CheckForBonus() || !CheckForMoves(_rows - 1, 0, GetBubble(_rows - 1, 0).Color))
                             {
                                 // An empty bottom row means the board is cleared and earns a
                                 // 1000-point bonus before ending.
@@ -182,7 +182,7 @@ namespace BubbleBuster.Droid.Views
 
                     // Black never occurs on the board, so this asks whether any move remains from
                     // the bottom-left cell.
-                    if (CheckForBonus() || !CheckForVictory(_rows - 1, 0, Color.Black.ToArgb()))
+                    if (CheckForBonus() || !CheckForMoves(_rows - 1, 0, Color.Black.ToArgb()))
                     {
                         if (CheckForBonus()) Score += 1000;
                         EndGame();
@@ -475,7 +475,7 @@ namespace BubbleBuster.Droid.Views
             return true;
         }
 
-        bool CheckForVictory(int row, int col, int color)
+        bool CheckForMoves(int row, int col, int color)
         {
             if (col >= _maxColumns || col < 0 || row >= _rows || row < 0) return false;
             if (GetBubble(row, col) == null) return false;
@@ -486,7 +486,7 @@ namespace BubbleBuster.Droid.Views
             if (color == bubbleColor) return true;
 
             // Searches right and up only, passing each cell's colour on to the next.
-            return (CheckForVictory(row, col + 1, bubbleColor) || CheckForVictory(row - 1, col, GetBubble(row, col).Color));
+            return (CheckForMoves(row, col + 1, bubbleColor) || CheckForMoves(row - 1, col, GetBubble(row, col).Color));
         }
     }
 }
