@@ -225,26 +225,11 @@ namespace BubbleBuster.Droid.Views
 
         void EndGame()
         {
-            // EndGame runs on the render thread itself, so after Finish it returns there rather
-            // than Join on its own thread.
+            // EndGame runs on the render thread itself, so after Finish it returns there and Run
+            // ends; it does not Join its own thread.
             _running = false;
             var activity = _context as Android.App.Activity;
             activity?.Finish();
-            if (Thread.CurrentThread().Equals(_renderThread)) return;
-            
-            while (true)
-            {
-                try
-                {
-                    _renderThread.Join();
-                }
-                catch (InterruptedException e)
-                {
-                    Console.WriteLine(e);
-                    continue;
-                }
-                break;
-            }
         }
 
         int GetColor()

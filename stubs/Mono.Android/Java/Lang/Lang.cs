@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Java.Lang (Thread over a real background thread, CurrentThread, IRunnable,
+// Stand-in for Mono.Android's Java.Lang (Thread over a real background thread, IRunnable,
 // JavaSystem, Throwable, Exception, InterruptedException): no Java VM here.
 using System;
 using Android.Runtime;
@@ -13,18 +13,12 @@ namespace Java.Lang {
 	public class Thread : Object, IRunnable {
 		readonly System.Threading.Thread thread;
 		readonly IRunnable runnable;
-		[ThreadStatic] static Thread current;
 
 		public Thread (IRunnable runnable)
 		{
 			this.runnable = runnable;
-			thread = new System.Threading.Thread (() => { current = this; Run (); }) { IsBackground = true };
+			thread = new System.Threading.Thread (Run) { IsBackground = true };
 		}
-
-		Thread () { thread = System.Threading.Thread.CurrentThread; }
-
-		/// <summary>The Java thread that runs the caller; a thread the host started gets one on first use.</summary>
-		public static Thread CurrentThread () => current ??= new Thread ();
 
 		public virtual void Run () => runnable?.Run ();
 		public void Start () => thread.Start ();
